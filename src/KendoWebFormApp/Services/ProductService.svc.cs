@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using KendoWebFormApp.Model;
-using System.Web.Script.Serialization;
 using System.ServiceModel.Activation;
 
 namespace KendoWebFormApp.Services
